@@ -1,0 +1,7 @@
+namespace Torvoza.Controls
+{
+    /// <summary>The base form of Kingshop's screens.</summary>
+    public class Form : System.Windows.Forms.Form
+    {
+    }
+}
