@@ -974,7 +974,7 @@ namespace Torvoza.Kingshop.PraiseProcess
             this.gridView_GoodsInfo,
             this.gridView3,
             this.gridView4});
-            this.devGridControl_GoodsInfo.MouseDown += new System.Windows.Forms.MouseEventHandler(this.gridView_GoodsInfo_MouseDown);
+            this.gridView_GoodsInfo.MouseDown += new System.Windows.Forms.MouseEventHandler(this.gridView_GoodsInfo_MouseDown);
             // 
             // gridView_GoodsInfo
             // 
