@@ -25,6 +25,7 @@ namespace Torvoza.Kingshop.PraiseProcess
             InitializeComponent();
             this.devGridControl_All.DataSourceChanged += new EventHandler(this.devGridControl_All_DataSourceChanged);
             this.devGridControl_GoodsInfo.DataSourceChanged += new EventHandler(this.devGridControl_GoodsInfo_DataSourceChanged);
+            this.devGridControl_All.DoubleClick += new EventHandler(this.devGridControl_All_DoubleClick);
             gridView_All.FocusedRowChanged += gridView_All_FocusedRowChanged;
             gridView_GoodsInfo.FocusedRowChanged += gridView_GoodsInfo_FocusedRowChanged;
             this.repositoryItemPictureEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit();
