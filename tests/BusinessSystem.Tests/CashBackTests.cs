@@ -75,6 +75,8 @@ namespace BusinessSystem.Tests
                     System.Data.DataRow line = Ui.Get<DevGridView>(screen, "gridView_All").GetDataRow(i);
                     return line["EOrderGoodsID"] + ":" + line["IsCashBack"] + ":" + line["CashBackAmount"];
                 }));
+                Assert.Equal("", grid.Rows[1].Cells["CashBackAmount"].FormattedValue);
+                Assert.Equal("5.00", grid.Rows[2].Cells["CashBackAmount"].FormattedValue);
             });
             Assert.Equal("TB100-1 5.00 1,TB100-3 5.00 1", Db.Execute(
                 "SELECT GROUP_CONCAT(CONCAT(EOrderGoodsID, ' ', CashBackAmount, ' ', UserID) ORDER BY EOrderGoodsID) FROM KS2_CashBack"));
