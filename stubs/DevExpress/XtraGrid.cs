@@ -21,6 +21,7 @@ namespace DevExpress.XtraGrid
     public class GridControl : DataGridView
     {
         private GridView mainView;
+        private GridColumn dragged;
 
         public GridControl()
         {
@@ -60,12 +61,34 @@ namespace DevExpress.XtraGrid
             MainView?.CheckFocusedRow(false);
         }
 
+        /// <summary>A right-click focuses the row under it; on a column header it shows the column menu, and a header dragged moves its column.</summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
             HitTestInfo hit = HitTest(e.X, e.Y);
+            dragged = hit.Type == DataGridViewHitTestType.ColumnHeader ? MainView.Columns.Find(c => c.Column.Index == hit.ColumnIndex) : null;
+            if (e.Button == MouseButtons.Right && dragged != null)
+            {
+                GridColumn column = dragged;
+                ContextMenuStrip menu = new ContextMenuStrip();
+                menu.Items.Add("隐藏此列", null, (s, a) => column.Visible = false);
+                menu.Show(this, e.Location);
+                return;
+            }
             if (e.Button == MouseButtons.Right && hit.RowIndex >= 0 && hit.ColumnIndex >= 0) CurrentCell = this[hit.ColumnIndex, hit.RowIndex];
             base.OnMouseDown(e);
             MainView?.RaiseMouseDown(e);
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            GridColumn target = hit.Type == DataGridViewHitTestType.ColumnHeader ? MainView.Columns.Find(c => c.Column.Index == hit.ColumnIndex) : null;
+            if (e.Button == MouseButtons.Left && dragged != null && target != null && target != dragged)
+                dragged.VisibleIndex = target.VisibleIndex;
+            else
+                dragged = null;
+            base.OnMouseUp(e);
+            dragged = null;
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
@@ -90,18 +113,10 @@ namespace DevExpress.XtraGrid
         private void GridControl_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             GridColumn column = MainView.Columns.Find(c => c.Column.Index == e.ColumnIndex);
-            if (e.Button == MouseButtons.Right)
-            {
-                ContextMenuStrip menu = new ContextMenuStrip();
-                menu.Items.Add("隐藏此列", null, (s, a) => column.Visible = false);
-                menu.Show(this, PointToClient(MousePosition));
-            }
-            else if (MainView.OptionsCustomization.AllowSort && column.Column.ValueType != typeof(byte[]))
-            {
-                ColumnSortOrder order = column.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
-                foreach (GridColumn other in MainView.Columns) other.SortOrder = ColumnSortOrder.None;
-                column.SortOrder = order;
-            }
+            if (e.Button != MouseButtons.Left || dragged != null || !MainView.OptionsCustomization.AllowSort || column.Column.ValueType == typeof(byte[])) return;
+            ColumnSortOrder order = column.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
+            foreach (GridColumn other in MainView.Columns) other.SortOrder = ColumnSortOrder.None;
+            column.SortOrder = order;
         }
     }
 }
