@@ -65,7 +65,7 @@ namespace Torvoza.Controls
                 frm.Controls.Add(grid);
                 frm.Controls.Add(filter);
                 frm.Controls.Add(new Label { Text = this.FilterCaption, Dock = DockStyle.Top, Height = 18 });
-                if (frm.ShowDialog(this) == DialogResult.OK && grid.CurrentRow != null)
+                if (frm.ShowDialog(this.FindForm()) == DialogResult.OK && grid.CurrentRow != null)
                     this.SelectRow(((DataRowView)grid.CurrentRow.DataBoundItem).Row);
             }
         }
