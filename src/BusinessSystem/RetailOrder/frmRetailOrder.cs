@@ -27,7 +27,7 @@ namespace Torvoza.Kingshop.RetailOrder
                 new string[] { "零售订单号", "线上订单编号", "电商渠道", "订单状态", "订单时间", "付款时间", "订单金额", "运费",
                     "买家昵称", "收货人", "收货手机", "收货电话", "收货地址", "物流公司", "快递单号" });
             devGridControl_Goods.DataSource = ds.Tables["KS2_RetailOrderGoods"];
-            GenericCommon.GridViewSetCaption(gridView_Goods, "AutoID,RetailOrderID,MappingData",
+            GenericCommon.GridViewSetCaption(gridView_Goods, "AutoID,RetailOrderID,HasGoodsReturn,ReturnExpressNo,ReturnLogisticsName,ReturnPostFee,PostFeeBears,RefundID,MappingData",
                 new string[] { "EOrderGoodsID", "WebGoodsName", "SkuPropertiesName", "BarCode", "Goods_No", "Goods_Name", "ColorID", "Color", "Long", "Size",
                     "Quantity", "UnitPrice", "DiscountPrice", "Discount", "DiscountAmount", "TotalFee", "RefundStatus", "RefundAmount",
                     "IsCashBack", "CashBackAmount", "PraiseGrade" },
