@@ -56,7 +56,7 @@ namespace DevExpress.XtraEditors
         public ButtonEdit()
         {
             Button button = new Button { Text = "...", Dock = DockStyle.Right, Width = 22, Cursor = Cursors.Default };
-            button.Click += (sender, e) => OnButtonClick(Properties.Buttons.FirstOrDefault());
+            button.Click += (sender, e) => OnButtonClick();
             Controls.Add(button);
         }
 
@@ -65,13 +65,12 @@ namespace DevExpress.XtraEditors
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
-            EditorButton button = Properties.Buttons.Find(b => b.Shortcut != null && b.Shortcut.Key == e.KeyData);
-            if (button != null) OnButtonClick(button);
+            if (Properties.Buttons.Exists(b => b.Shortcut != null && b.Shortcut.Key == e.KeyData)) OnButtonClick();
         }
 
-        private void OnButtonClick(EditorButton button)
+        private void OnButtonClick()
         {
-            ButtonClick?.Invoke(this, new ButtonPressedEventArgs(button));
+            ButtonClick?.Invoke(this, new ButtonPressedEventArgs());
         }
     }
 
@@ -163,23 +162,21 @@ namespace DevExpress.XtraEditors.Controls
 
     public class EditorButton
     {
-        public EditorButton() : this(ButtonPredefines.Ellipsis)
+        public EditorButton()
         {
         }
 
         public EditorButton(ButtonPredefines kind)
         {
-            Kind = kind;
         }
 
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
             ImageLocation imageLocation, Image image, KeyShortcut shortcut, AppearanceObject appearance, string toolTip,
-            object tag, object superTip, bool enableImageTransparency) : this(kind)
+            object tag, object superTip, bool enableImageTransparency)
         {
             Shortcut = shortcut;
         }
 
-        public ButtonPredefines Kind { get; }
         public KeyShortcut Shortcut { get; }
     }
 
@@ -187,12 +184,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ButtonPressedEventArgs : EventArgs
     {
-        public ButtonPressedEventArgs(EditorButton button)
-        {
-            Button = button;
-        }
-
-        public EditorButton Button { get; }
     }
 
     public class ImageComboBoxItem
@@ -216,12 +207,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class LookUpColumnInfo
     {
-        public LookUpColumnInfo(string fieldName)
-        {
-            FieldName = fieldName;
-        }
-
-        public string FieldName { get; }
         public bool Visible { get; set; } = true;
     }
 }
@@ -297,7 +282,7 @@ namespace DevExpress.XtraEditors.Repository
         {
             Columns.Clear();
             foreach (PropertyDescriptor property in ListBindingHelper.GetListItemProperties(DataSource))
-                Columns.Add(new LookUpColumnInfo(property.Name));
+                Columns.Add(new LookUpColumnInfo());
         }
     }
 

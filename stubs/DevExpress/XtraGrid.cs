@@ -220,28 +220,18 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class FocusedRowChangedEventArgs : EventArgs
     {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
-        {
-            PrevFocusedRowHandle = prevFocusedRowHandle;
-            FocusedRowHandle = focusedRowHandle;
-        }
-
-        public int PrevFocusedRowHandle { get; }
-        public int FocusedRowHandle { get; }
     }
 
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 
     public class CustomColumnDisplayTextEventArgs : EventArgs
     {
-        public CustomColumnDisplayTextEventArgs(GridColumn column, object value, string displayText)
+        public CustomColumnDisplayTextEventArgs(object value, string displayText)
         {
-            Column = column;
             Value = value;
             DisplayText = displayText;
         }
 
-        public GridColumn Column { get; }
         public object Value { get; }
         public string DisplayText { get; set; }
     }
@@ -289,14 +279,12 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class RowCellStyleEventArgs : EventArgs
     {
-        public RowCellStyleEventArgs(int rowHandle, GridColumn column, AppearanceObject appearance)
+        public RowCellStyleEventArgs(GridColumn column, AppearanceObject appearance)
         {
-            RowHandle = rowHandle;
             Column = column;
             Appearance = appearance;
         }
 
-        public int RowHandle { get; }
         public GridColumn Column { get; }
         public AppearanceObject Appearance { get; }
     }
@@ -397,7 +385,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             int previous = focusedRowHandle;
             focusedRowHandle = FocusedRowHandle;
             if (always || previous != focusedRowHandle)
-                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, focusedRowHandle));
+                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs());
         }
 
         internal void RaiseMouseDown(MouseEventArgs e)
@@ -420,7 +408,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             if (column.Column is DataGridViewTextBoxColumn)
             {
-                CustomColumnDisplayTextEventArgs text = new CustomColumnDisplayTextEventArgs(column, e.Value, Convert.ToString(e.Value));
+                CustomColumnDisplayTextEventArgs text = new CustomColumnDisplayTextEventArgs(e.Value, Convert.ToString(e.Value));
                 CustomColumnDisplayText?.Invoke(this, text);
                 if (text.DisplayText != Convert.ToString(e.Value))
                 {
@@ -428,7 +416,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     e.FormattingApplied = true;
                 }
             }
-            RowCellStyleEventArgs style = new RowCellStyleEventArgs(e.RowIndex, column, new AppearanceObject());
+            RowCellStyleEventArgs style = new RowCellStyleEventArgs(column, new AppearanceObject());
             RowCellStyle?.Invoke(this, style);
             if (!style.Appearance.BackColor.IsEmpty) e.CellStyle.BackColor = style.Appearance.BackColor;
         }
