@@ -60,6 +60,8 @@ namespace BusinessSystem.Tests
             Db.AddOrder("JD300", 2, 5, DateTime.Now.AddDays(-1), 5, false, "篮球鞋");
             Db.AddOrder("JD400", 2, 2, DateTime.Now.AddDays(-10), 5, false, "拖鞋");
             Db.AddOrder("TB500", 1, 2, DateTime.Now.AddDays(-1), 5, true, "跑步短裤");
+            Db.Execute("INSERT IGNORE INTO KS2_Customer VALUES (12, '金狮拼多多店', 2, 0)");
+            Db.AddOrder("PD600", 12, 5, DateTime.Now.AddDays(-30), 5, false, "凉鞋");
             Ui.Run(screen =>
             {
                 Ui.Get<LookUpEdit>(screen, "lookUpIsCashBack").ItemIndex = 2;
@@ -82,12 +84,12 @@ namespace BusinessSystem.Tests
                 Assert.Equal(new[] { "TB200-1" }, Query(screen));
                 Ui.Get<LookUpEdit>(screen, "lookUpStatus").ItemIndex = 0;
 
-                Ui.Get<DateEdit>(screen, "CreatedTimeBegin").DateTime = DateTime.Now.AddDays(-20);
+                Ui.Get<DateEdit>(screen, "CreatedTimeBegin").DateTime = DateTime.Now.AddDays(-40);
                 Ui.Get<DateEdit>(screen, "CreatedTimeEnd").DateTime = DateTime.Now.AddDays(-5);
-                Assert.Equal(new[] { "JD400-1" }, Query(screen));
+                Assert.Equal(new[] { "JD400-1", "PD600-1" }, Query(screen));
                 Ui.Get<DateEdit>(screen, "CreatedTimeEnd").DateTime = DateTime.Now;
 
-                //电商渠道: picked in its picker; the shop's ID matches exactly
+                //电商渠道: picked in its picker; the shop's ID matches exactly (2, not 12)
                 SelectControl shop = Ui.Get<SelectControl>(screen, "selectSellerNo");
                 Ui.OnDialog(picker =>
                 {
@@ -100,7 +102,7 @@ namespace BusinessSystem.Tests
                 Assert.Equal("2/金狮京东专营店", shop.Text);
                 Assert.Equal(new[] { "JD300-1", "JD400-1" }, Query(screen));
                 shop.Text = "";
-                Assert.Equal(6, Query(screen).Length);
+                Assert.Equal(7, Query(screen).Length);
             });
         }
 
