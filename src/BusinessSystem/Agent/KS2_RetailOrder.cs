@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.IO;
@@ -30,7 +31,7 @@ namespace Torvoza.Kingshop.Agent
         public static int DownLoad(int customerID, string sellerNo, DateTime begin, DateTime end)
         {
             string dataFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["PlatformDataFile"]);
-            var trades = new TradeClient(dataFile).GetTrades(sellerNo, begin, end);
+            List<Trade> trades = new TradeClient(dataFile).GetTrades(sellerNo, begin, end);
             using (MySqlConnection connection = Generic.Open())
             using (MySqlTransaction transaction = connection.BeginTransaction())
             {
