@@ -4,8 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -401,11 +399,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void FormatCell(DataGridViewCellFormattingEventArgs e)
         {
             GridColumn column = Columns.Find(c => c.Column.Index == e.ColumnIndex);
-            if (e.Value is byte[] picture)
-            {
-                e.Value = Image.FromStream(new MemoryStream(picture));
-                return;
-            }
             if (column.Column is DataGridViewTextBoxColumn)
             {
                 CustomColumnDisplayTextEventArgs text = new CustomColumnDisplayTextEventArgs(e.Value, Convert.ToString(e.Value));
