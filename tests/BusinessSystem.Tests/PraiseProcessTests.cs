@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Data;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -129,8 +130,18 @@ namespace BusinessSystem.Tests
         public void ColumnLayoutSavedOnCloseIsRestoredByTheNextLoad()
         {
             Db.Clear();
+            Db.AddOrder("TB200", 1, 5, DateTime.Now.AddDays(-1), 5, true, "运动袜");
+            Db.AddOrder("TB100", 1, 5, DateTime.Now.AddDays(-1), 5, true, "男款跑步鞋");
             Ui.Run(screen =>
             {
+                DevGridControl grid = Ui.Get<DevGridControl>(screen, "devGridControl_All");
+                System.Drawing.Rectangle header = grid.GetCellDisplayRectangle(grid.Columns["EOrderID"].Index, -1, false);
+                MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, header.X + 5, header.Y + 5, 0);
+                //Mono raises the click before the button comes up
+                Ui.Raise(grid, "OnMouseDown", click);
+                Ui.Raise(grid, "OnMouseClick", click);
+                Ui.Raise(grid, "OnMouseUp", click);
+                Assert.Equal(new[] { "TB100-1", "TB200-1" }, Lines(screen));
                 MainView(screen).Columns["PostFee"].Visible = false;
                 MainView(screen).Columns["SellerNo"].VisibleIndex = 2;
                 Ui.Click(screen, "btnCloseOrder");
@@ -142,6 +153,8 @@ namespace BusinessSystem.Tests
                 Assert.False(MainView(next).Columns["PostFee"].Visible);
                 Assert.Equal(2, MainView(next).Columns["SellerNo"].VisibleIndex);
                 Assert.Equal(3, MainView(next).Columns["RetailOrderID"].VisibleIndex);
+                Assert.Equal(ColumnSortOrder.Ascending, MainView(next).Columns["EOrderID"].SortOrder);
+                Assert.Equal(new[] { "TB100-1", "TB200-1" }, Lines(next));
                 next.Dispose();
             });
         }
