@@ -83,8 +83,6 @@ namespace DevExpress.XtraGrid
             GridColumn target = hit.Type == DataGridViewHitTestType.ColumnHeader ? MainView.Columns.Find(c => c.Column.Index == hit.ColumnIndex) : null;
             if (e.Button == MouseButtons.Left && dragged != null && target != null && target != dragged)
                 dragged.VisibleIndex = target.VisibleIndex;
-            else
-                dragged = null;
             base.OnMouseUp(e);
             dragged = null;
         }
