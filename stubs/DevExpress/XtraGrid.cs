@@ -180,6 +180,9 @@ namespace DevExpress.XtraGrid.Columns
             get { return sortOrder; }
             set
             {
+                //a newly sorted column sorts after the ones already sorted; None drops it
+                if (value == ColumnSortOrder.None) view.SortedColumns.Remove(this);
+                else if (sortOrder == ColumnSortOrder.None) view.SortedColumns.Add(this);
                 sortOrder = value;
                 Column.HeaderCell.SortGlyphDirection = (System.Windows.Forms.SortOrder)value;
                 view.ApplySort();
@@ -290,6 +293,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private int focusedRowHandle = -1;
 
         public GridColumnCollection Columns { get; } = new GridColumnCollection();
+        internal List<GridColumn> SortedColumns { get; } = new List<GridColumn>();
         public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
         public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
         public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
@@ -340,18 +344,26 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             new XElement("Layout", Columns.Select(c => new XElement("Column",
                 new XAttribute("FieldName", c.FieldName), new XAttribute("VisibleIndex", c.VisibleIndex),
-                new XAttribute("Width", c.Width), new XAttribute("SortOrder", c.SortOrder)))).Save(xmlFile);
+                new XAttribute("Width", c.Width), new XAttribute("SortOrder", c.SortOrder),
+                new XAttribute("SortIndex", SortedColumns.IndexOf(c))))).Save(xmlFile);
         }
 
         public void RestoreLayoutFromXml(string xmlFile)
         {
-            foreach (XElement saved in XElement.Load(xmlFile).Elements().OrderBy(e => (int)e.Attribute("VisibleIndex")))
+            List<XElement> layout = XElement.Load(xmlFile).Elements().ToList();
+            foreach (XElement saved in layout.OrderBy(e => (int)e.Attribute("VisibleIndex")))
             {
                 GridColumn column = Columns[(string)saved.Attribute("FieldName")];
                 if (column == null) continue;
                 column.VisibleIndex = (int)saved.Attribute("VisibleIndex");
                 column.Width = (int)saved.Attribute("Width");
-                column.SortOrder = (ColumnSortOrder)Enum.Parse(typeof(ColumnSortOrder), (string)saved.Attribute("SortOrder"));
+            }
+            //the saved sorts replace the current ones, in the saved order
+            foreach (GridColumn column in SortedColumns.ToList()) column.SortOrder = ColumnSortOrder.None;
+            foreach (XElement saved in layout.Where(e => (int)e.Attribute("SortIndex") >= 0).OrderBy(e => (int)e.Attribute("SortIndex")))
+            {
+                GridColumn column = Columns[(string)saved.Attribute("FieldName")];
+                if (column != null) column.SortOrder = (ColumnSortOrder)Enum.Parse(typeof(ColumnSortOrder), (string)saved.Attribute("SortOrder"));
             }
         }
 
@@ -372,7 +384,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void ApplySort()
         {
             if (ListBindingHelper.GetList(GridControl.DataSource) is DataView view)
-                view.Sort = string.Join(", ", Columns.Where(c => c.SortOrder != ColumnSortOrder.None)
+                view.Sort = string.Join(", ", SortedColumns
                     .Select(c => "[" + c.FieldName + "]" + (c.SortOrder == ColumnSortOrder.Descending ? " DESC" : "")));
         }
 

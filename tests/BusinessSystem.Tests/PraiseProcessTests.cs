@@ -142,6 +142,9 @@ namespace BusinessSystem.Tests
                 Ui.Raise(grid, "OnMouseClick", click);
                 Ui.Raise(grid, "OnMouseUp", click);
                 Assert.Equal(new[] { "TB100-1", "TB200-1" }, Lines(screen));
+                //查询 sorts 零售订单号 after the clicked column
+                Ui.Click(screen, "btnQuery");
+                Assert.Equal(new[] { "TB100-1", "TB200-1" }, Lines(screen));
                 MainView(screen).Columns["PostFee"].Visible = false;
                 MainView(screen).Columns["SellerNo"].VisibleIndex = 2;
                 Ui.Click(screen, "btnCloseOrder");
@@ -154,6 +157,8 @@ namespace BusinessSystem.Tests
                 Assert.Equal(2, MainView(next).Columns["SellerNo"].VisibleIndex);
                 Assert.Equal(3, MainView(next).Columns["RetailOrderID"].VisibleIndex);
                 Assert.Equal(ColumnSortOrder.Ascending, MainView(next).Columns["EOrderID"].SortOrder);
+                Assert.Equal(new[] { "TB100-1", "TB200-1" }, Lines(next));
+                Ui.Click(next, "btnQuery");
                 Assert.Equal(new[] { "TB100-1", "TB200-1" }, Lines(next));
                 next.Dispose();
             });
