@@ -360,7 +360,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             //the saved sorts replace the current ones, in the saved order
             foreach (GridColumn column in SortedColumns.ToList()) column.SortOrder = ColumnSortOrder.None;
-            foreach (XElement saved in layout.Where(e => (int)e.Attribute("SortIndex") >= 0).OrderBy(e => (int)e.Attribute("SortIndex")))
+            foreach (XElement saved in layout.Where(e => (int?)e.Attribute("SortIndex") >= 0).OrderBy(e => (int)e.Attribute("SortIndex")))
             {
                 GridColumn column = Columns[(string)saved.Attribute("FieldName")];
                 if (column != null) column.SortOrder = (ColumnSortOrder)Enum.Parse(typeof(ColumnSortOrder), (string)saved.Attribute("SortOrder"));
