@@ -111,7 +111,7 @@ namespace DevExpress.XtraGrid
             GridColumn column = MainView.Columns.Find(c => c.Column.Index == e.ColumnIndex);
             if (e.Button != MouseButtons.Left || (dragged != null && dragged != column) || !MainView.OptionsCustomization.AllowSort || column.Column.ValueType == typeof(byte[])) return;
             ColumnSortOrder order = column.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
-            foreach (GridColumn other in MainView.Columns) other.SortOrder = ColumnSortOrder.None;
+            foreach (GridColumn other in MainView.SortedColumns.ToList()) other.SortOrder = ColumnSortOrder.None;
             column.SortOrder = order;
         }
     }
