@@ -95,6 +95,15 @@ namespace BusinessSystem.Tests
                 Ui.OnDialog(picker =>
                 {
                     DataGridView list = picker.Controls.OfType<DataGridView>().Single();
+                    TextBox filter = picker.Controls.OfType<TextBox>().Single();
+                    filter.Text = "[";
+                    Assert.Equal(0, list.Rows.Count);
+                    picker.Close();
+                });
+                shop.Controls.OfType<Button>().Single().PerformClick();
+                Ui.OnDialog(picker =>
+                {
+                    DataGridView list = picker.Controls.OfType<DataGridView>().Single();
                     picker.Controls.OfType<TextBox>().Single().Text = "京东";
                     Assert.Equal(1, list.Rows.Count);
                     picker.DialogResult = DialogResult.OK;

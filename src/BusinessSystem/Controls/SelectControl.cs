@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -61,7 +62,7 @@ namespace Torvoza.Controls
                 //过滤: 任一列包含输入的文字
                 TextBox filter = new TextBox { Dock = DockStyle.Top };
                 filter.TextChanged += (s, a) => view.RowFilter = string.Join(" OR ", this.FieldList.Select(f =>
-                    "Convert([" + f + "], 'System.String') LIKE '%" + filter.Text.Replace("'", "''") + "%'"));
+                    "Convert([" + f + "], 'System.String') LIKE '%" + Regex.Replace(filter.Text.Replace("'", "''"), @"[\[\]*%]", "[$0]") + "%'"));
                 frm.Controls.Add(grid);
                 frm.Controls.Add(filter);
                 frm.Controls.Add(new Label { Text = this.FilterCaption, Dock = DockStyle.Top, Height = 18 });
