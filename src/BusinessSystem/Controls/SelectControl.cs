@@ -58,7 +58,9 @@ namespace Torvoza.Controls
                     grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = this.FieldList[i], HeaderText = this.FieldCaptionList[i] });
                 grid.DataSource = view;
                 grid.CellDoubleClick += (s, a) => { if (a.RowIndex >= 0) frm.DialogResult = DialogResult.OK; };
-                grid.KeyDown += (s, a) => { if (a.KeyCode == Keys.Enter) frm.DialogResult = DialogResult.OK; };
+                //回车: 在网格把当前行下移之前由窗体选中它
+                frm.KeyPreview = true;
+                frm.KeyDown += (s, a) => { if (a.KeyCode == Keys.Enter && grid.Focused) { a.Handled = true; frm.DialogResult = DialogResult.OK; } };
                 //过滤: 任一列包含输入的文字
                 TextBox filter = new TextBox { Dock = DockStyle.Top };
                 filter.TextChanged += (s, a) => view.RowFilter = string.Join(" OR ", this.FieldList.Select(f =>
