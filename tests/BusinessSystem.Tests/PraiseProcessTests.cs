@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.XtraBars;
@@ -103,8 +102,7 @@ namespace BusinessSystem.Tests
                     list.Focus();
                     list.CurrentCell = list.Rows[0].Cells[0];
                     //回车 picks the highlighted line, not the one below it
-                    typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Invoke(list, new object[] { Message.Create(list.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero) });
+                    Ui.Raise(list, "WndProc", Message.Create(list.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero));
                 });
                 shop.Controls.OfType<Button>().Single().PerformClick();
                 Assert.Equal("1/金狮旗舰店", shop.Text);

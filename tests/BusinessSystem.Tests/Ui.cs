@@ -58,8 +58,8 @@ namespace BusinessSystem.Tests
             Get<BarItem>(form, barItem).PerformClick();
         }
 
-        /// <summary>Calls a control's protected On... event method, as the mouse or keyboard would.</summary>
-        public static void Raise(Control control, string method, EventArgs e)
+        /// <summary>Calls a control's protected On... event method, or WndProc with a message, as the mouse or keyboard would.</summary>
+        public static void Raise(Control control, string method, object e)
         {
             typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
         }
