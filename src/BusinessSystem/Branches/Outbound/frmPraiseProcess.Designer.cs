@@ -315,7 +315,7 @@ namespace Torvoza.Kingshop.PraiseProcess
             this.barBtnPraise.Caption = "好评返现";
             this.barBtnPraise.Id = 9;
             this.barBtnPraise.Name = "barBtnPraise";
-            this.barBtnPraise.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barBtnbarBtnPraise_ItemClick);
+            this.barBtnPraise.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barBtnPraise_ItemClick);
             // 
             // barBtnCancelAll
             // 

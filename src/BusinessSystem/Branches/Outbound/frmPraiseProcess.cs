@@ -353,7 +353,7 @@ namespace Torvoza.Kingshop.PraiseProcess
         }
         #endregion
         #region <<可编辑>>
-        private void barBtnbarBtnPraise_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void barBtnPraise_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             frmSelectReturnAmount frm = new frmSelectReturnAmount();
             if (frm.ShowDialog() == DialogResult.OK)
