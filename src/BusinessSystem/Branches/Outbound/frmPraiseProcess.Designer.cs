@@ -1090,8 +1090,8 @@ namespace Torvoza.Kingshop.PraiseProcess
             this.Controls.Add(this.barDockControlTop);
             this.Name = "frmPraiseProcess";
             this.Text = "好评返现处理";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmOrdersProcess_FormClosed);
-            this.Load += new System.EventHandler(this.frmOrdersProcess_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmPraiseProcess_FormClosed);
+            this.Load += new System.EventHandler(this.frmPraiseProcess_Load);
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lookUpIsCashBack.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lookUpPlatform.Properties)).EndInit();

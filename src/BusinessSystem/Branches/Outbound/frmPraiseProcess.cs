@@ -34,7 +34,7 @@ namespace Torvoza.Kingshop.PraiseProcess
         }
 
         #region 页面加载
-        private void frmOrdersProcess_Load(object sender, EventArgs e)
+        private void frmPraiseProcess_Load(object sender, EventArgs e)
         {
             //订单状态
             DataSet DsStatus = KS2_OrderStatus.Select();
@@ -592,7 +592,7 @@ namespace Torvoza.Kingshop.PraiseProcess
 
         #endregion
         #endregion
-        private void frmOrdersProcess_FormClosed(object sender, FormClosedEventArgs e)
+        private void frmPraiseProcess_FormClosed(object sender, FormClosedEventArgs e)
         {
             this.gridView_All.SaveLayoutToXml(Application.StartupPath + @"\frmOrdersProcess_GridStyle.xml");
         }
