@@ -169,7 +169,7 @@ namespace Torvoza.Kingshop.PraiseProcess
         }
         #endregion
 
-        #region 各页of选择事件
+        #region 各页的选择事件
         private void xtraTabControl1_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
             if (_DsMain == null) return;
