@@ -74,24 +74,24 @@ namespace Torvoza.Kingshop.PraiseProcess
             lookUpOperatorStatus.ItemIndex = 1;
 
             //是否返现
-            DataTable tableIsCasBack = new DataTable();
-            tableIsCasBack.Columns.Add("ID");
-            tableIsCasBack.Columns.Add("IsCashBack");
-            DataRow dr = tableIsCasBack.NewRow();
+            DataTable tableIsCashBack = new DataTable();
+            tableIsCashBack.Columns.Add("ID");
+            tableIsCashBack.Columns.Add("IsCashBack");
+            DataRow dr = tableIsCashBack.NewRow();
             dr["ID"] = 0;
             dr["IsCashBack"] = "否";
-            tableIsCasBack.Rows.InsertAt(dr, 0);
+            tableIsCashBack.Rows.InsertAt(dr, 0);
             //加入是
-            DataRow drIsCasBack1 = tableIsCasBack.NewRow();
-            drIsCasBack1["ID"] = 1;
-            drIsCasBack1["IsCashBack"] = "是";
-            tableIsCasBack.Rows.InsertAt(drIsCasBack1, 0);
+            DataRow drIsCashBack1 = tableIsCashBack.NewRow();
+            drIsCashBack1["ID"] = 1;
+            drIsCashBack1["IsCashBack"] = "是";
+            tableIsCashBack.Rows.InsertAt(drIsCashBack1, 0);
             
-            DataRow drIsCasBack = tableIsCasBack.NewRow();
-            drIsCasBack["ID"] = -1;
-            drIsCasBack["IsCashBack"] = "全部";
-            tableIsCasBack.Rows.InsertAt(drIsCasBack, 0);
-            lookUpIsCashBack.Properties.DataSource = tableIsCasBack;
+            DataRow drIsCashBack = tableIsCashBack.NewRow();
+            drIsCashBack["ID"] = -1;
+            drIsCashBack["IsCashBack"] = "全部";
+            tableIsCashBack.Rows.InsertAt(drIsCashBack, 0);
+            lookUpIsCashBack.Properties.DataSource = tableIsCashBack;
             lookUpIsCashBack.Properties.ValueMember = "ID";
             lookUpIsCashBack.Properties.DisplayMember = "IsCashBack";
             lookUpIsCashBack.Properties.ShowHeader = false;
