@@ -101,10 +101,10 @@ namespace Torvoza.Kingshop.PraiseProcess
             lookUpIsCashBack.ItemIndex = 1;
             
             DataTable dtXingji = KS2_CashBack.GetPraiseGrade().Tables["KS2_PraiseGrade"];
-            DataRow drGoodsFile1 = dtXingji.NewRow();
-            drGoodsFile1["PraiseGradeID"] = -1;
-            drGoodsFile1["PraiseGrade"] = "全部";
-            dtXingji.Rows.InsertAt(drGoodsFile1, 0);
+            DataRow drXingji = dtXingji.NewRow();
+            drXingji["PraiseGradeID"] = -1;
+            drXingji["PraiseGrade"] = "全部";
+            dtXingji.Rows.InsertAt(drXingji, 0);
             lookUpXingji.Properties.DataSource = dtXingji;
             lookUpXingji.Properties.ValueMember = "PraiseGradeID";
             lookUpXingji.Properties.DisplayMember = "PraiseGrade";
