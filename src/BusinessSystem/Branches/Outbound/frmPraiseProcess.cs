@@ -370,15 +370,15 @@ namespace Torvoza.Kingshop.PraiseProcess
                         Eip.BusinessCommon.ShowMessage("请选择要返现的订单记录!", "");
                         return;
                     }
-                    string kScustomer_ID = drs[0]["KSCustomer_ID"].ToString();
-                    foreach (DataRow var in drs)
+                    string ksCustomerID = drs[0]["KSCustomer_ID"].ToString();
+                    foreach (DataRow dr in drs)
                     {
-                        if (kScustomer_ID != var["KSCustomer_ID"].ToString())
+                        if (ksCustomerID != dr["KSCustomer_ID"].ToString())
                         {
                             Eip.BusinessCommon.ShowMessage("请选择相同店铺的订单，只有相同店铺订单才能批量处理!", "");
                             return;
                         }
-                        if (var["IsCashBack"].ToString()=="True")
+                        if (dr["IsCashBack"].ToString()=="True")
                         {
                             Eip.BusinessCommon.ShowMessage("所选单据存在已经返现的，请选择没有返现的单据!", "");
                             return;
